@@ -62,7 +62,9 @@ namespace DalroTor
             SetControl(msgButton);
             // SetControl never changes the buttons' DialogResult, so OK gives Yes and Cancel gives
             // No for every button set.
-            return newMessageBox.ShowDialog();
+            DialogResult result = newMessageBox.ShowDialog();
+            newMessageBox.Dispose();
+            return result;
         }
 
         /// <summary>

@@ -75,10 +75,16 @@ namespace DalroTor
         }
 
         [Fact]
-        public void OkBoxShowsOnlyOkAndReturnsYes()
+        public void OkBoxShowsOnlyOkReturnsYesAndIsDisposedOnClose()
         {
-            DialogResult result = Show(CustomMessageBox.CustomMessageBoxButtons.btnOk, box => AssertLayout(box, false, new Point(125, 50)), "btnOK");
+            Form shown = null;
+            DialogResult result = Show(CustomMessageBox.CustomMessageBoxButtons.btnOk, box =>
+            {
+                shown = box;
+                AssertLayout(box, false, new Point(125, 50));
+            }, "btnOK");
             Assert.Equal(DialogResult.Yes, result);
+            Assert.True(shown.IsDisposed);
         }
 
         [Theory]
