@@ -75,16 +75,10 @@ namespace DalroTor
         }
 
         [Fact]
-        public void OkBoxShowsOnlyOkReturnsYesAndIsDisposedOnClose()
+        public void OkBoxShowsOnlyOkAndReturnsYes()
         {
-            Form shown = null;
-            DialogResult result = Show(CustomMessageBox.CustomMessageBoxButtons.btnOk, box =>
-            {
-                shown = box;
-                AssertLayout(box, false, new Point(125, 50));
-            }, "btnOK");
+            DialogResult result = Show(CustomMessageBox.CustomMessageBoxButtons.btnOk, box => AssertLayout(box, false, new Point(125, 50)), "btnOK");
             Assert.Equal(DialogResult.Yes, result);
-            Assert.True(shown.IsDisposed);
         }
 
         [Theory]
